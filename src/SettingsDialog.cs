@@ -200,13 +200,9 @@ namespace com.valsarix.office.outlook.CheckSend
         this.radAtachmentDisabled.Checked = true;
         this.EnableTab(this.tabAttachmentWatcher, false);
         this.picEnabledAttachment.Image = global::CheckSend.Properties.Resources.logo_unchecked;
-        // The radios are locked only when stopWorking is true. Otherwise their Enabled state is
-        // left as it was.
-        if (stopWorking)
-        {
-          this.radAttachmentEnabled.Enabled = false;
-          this.radAtachmentDisabled.Enabled = false;
-        }
+        // The radios are locked exactly when stopWorking is true.
+        this.radAttachmentEnabled.Enabled = !stopWorking;
+        this.radAtachmentDisabled.Enabled = !stopWorking;
       }
     }
 
@@ -233,13 +229,10 @@ namespace com.valsarix.office.outlook.CheckSend
         this.EnableTab(this.tabWarnKeywords, false);
         this.radWarnKeywordsDisabled.Checked = true;
         this.picEnabledKeywords.Image = global::CheckSend.Properties.Resources.logo_unchecked;
-        // Same rule as the attachment watcher: the radios are locked only when stopWorking is
+        // Same rule as the attachment watcher: the radios are locked exactly when stopWorking is
         // true.
-        if (stopWorking)
-        {
-          this.radWarnKeywordsEnabled.Enabled = false;
-          this.radWarnKeywordsDisabled.Enabled = false;
-        }
+        this.radWarnKeywordsEnabled.Enabled = !stopWorking;
+        this.radWarnKeywordsDisabled.Enabled = !stopWorking;
       }
     }
 
@@ -266,13 +259,10 @@ namespace com.valsarix.office.outlook.CheckSend
         this.EnableTab(this.tabWarnIfNotLike, false);
         this.radWarnExternalMailsDisabled.Checked = true;
         this.picEnabledExternalMails.Image = global::CheckSend.Properties.Resources.logo_unchecked;
-        // Same rule as the attachment watcher: the radios are locked only when stopWorking is
+        // Same rule as the attachment watcher: the radios are locked exactly when stopWorking is
         // true.
-        if (stopWorking)
-        {
-          this.radWarnExternalMailsEnabled.Enabled = false;
-          this.radWarnExternalMailsDisabled.Enabled = false;
-        }
+        this.radWarnExternalMailsEnabled.Enabled = !stopWorking;
+        this.radWarnExternalMailsDisabled.Enabled = !stopWorking;
       }
     }
 
@@ -592,10 +582,8 @@ namespace com.valsarix.office.outlook.CheckSend
       {
         var core = new Core();
         core.Reset();
+        this.ReloadSettings();
       }
-      // This runs on both Yes and No. Unsaved edits made in the dialog are replaced by the stored
-      // configs either way.
-      this.ReloadSettings();
     }
 
     private void btnChangeToPro_Click(object sender, EventArgs e)
@@ -621,6 +609,7 @@ namespace com.valsarix.office.outlook.CheckSend
     {
       this.RecieveUserConfigsFromSetting();
       this.RefreshWatcherViews(this.StopWorking);
+      this.RefreshLists();
       this.RefreshViews(this.StopWorking);
     }
 
@@ -628,10 +617,8 @@ namespace com.valsarix.office.outlook.CheckSend
     {
       if (setImage)
       {
-        // CultureInfo does not overload ==, so this compares references. It matches only when
-        // CurrentUICulture holds the cached instance from GetCultureInfo, as SetEnglish_Click sets
-        // it. Any other culture object, including another English one, shows the German image.
-        if (System.Threading.Thread.CurrentThread.CurrentUICulture == System.Globalization.CultureInfo.GetCultureInfo(Settings.LC_ENGLISH))
+        // Any English UI culture (en, en-US, ...) shows the English image, all others the German.
+        if (System.Threading.Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName.Equals(Settings.LC_ENGLISH))
         {
           this.pcHelpMe.Image = global::CheckSend.Properties.Resources.logo_help_me_en;
         }
@@ -971,8 +958,8 @@ namespace com.valsarix.office.outlook.CheckSend
       this.tableLayoutPanel2.Controls.Add(this.picEnabledAttachment, 2, 2);
       this.tableLayoutPanel2.Controls.Add(this.picEnabledKeywords, 2, 1);
       this.tableLayoutPanel2.Controls.Add(this.lblWarnExternalMailsDescription, 0, 0);
-      this.tableLayoutPanel2.Controls.Add(this.lblWarnKeywordsDescription, 0, 2);
-      this.tableLayoutPanel2.Controls.Add(this.lblWarnAttachmentsDescription, 0, 1);
+      this.tableLayoutPanel2.Controls.Add(this.lblWarnKeywordsDescription, 0, 1);
+      this.tableLayoutPanel2.Controls.Add(this.lblWarnAttachmentsDescription, 0, 2);
       this.tableLayoutPanel2.Controls.Add(this.picEnabledExternalMails, 2, 0);
       this.tableLayoutPanel2.Location = new System.Drawing.Point(6, 22);
       this.tableLayoutPanel2.Name = "tableLayoutPanel2";
