@@ -39,7 +39,8 @@ namespace com.valsarix.office.outlook.CheckSend.src
     /// </summary>
     public Boolean IsProVersion()
     {
-      return this.Licence != null && PayPalCheckout.IsConfirmed(this.Licence);
+      var licence = this.Licence;
+      return licence != null && PayPalCheckout.IsConfirmed(licence);
     }
 
     /// <summary>
@@ -47,7 +48,8 @@ namespace com.valsarix.office.outlook.CheckSend.src
     /// </summary>
     public Boolean IsCrackedVersion()
     {
-      return this.Licence != null && !PayPalCheckout.IsConfirmed(this.Licence);
+      var licence = this.Licence;
+      return licence != null && !PayPalCheckout.IsConfirmed(licence);
     }
 
     /// <summary>

@@ -96,7 +96,6 @@ namespace com.valsarix.office.outlook.CheckSend.Tests
     private void ShowTab(String name)
     {
       this.Find<TabControl>("tabCheckSendSettings").SelectedTab = this.Find<TabPage>(name);
-      Application.DoEvents();
     }
 
     private String[] Items(String listBox)
@@ -114,8 +113,8 @@ namespace com.valsarix.office.outlook.CheckSend.Tests
     }
 
     /// <summary>
-    /// Answers the next modal dialog that opens over the settings dialog; its type is returned
-    /// through the holder once the action is done.
+    /// Runs the action and answers the modal dialog that it opens over the settings dialog. The
+    /// type of that dialog is returned, null when none opened.
     /// </summary>
     private Type Answer(DialogResult answer, Action action)
     {
