@@ -45,7 +45,7 @@ namespace com.valsarix.office.outlook.CheckSend.Tests
 
     #region Helpers
 
-    private SettingsDialog Open(Boolean stopWorking)
+    private void Open(Boolean stopWorking)
     {
       if (this.dialog != null)
       {
@@ -53,7 +53,6 @@ namespace com.valsarix.office.outlook.CheckSend.Tests
       }
       this.dialog = Program.Open(stopWorking);
       this.dialog.Show();
-      return this.dialog;
     }
 
     private T Find<T>(String name) where T : Control
