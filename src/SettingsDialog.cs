@@ -521,8 +521,10 @@ namespace com.valsarix.office.outlook.CheckSend
 
     private void CHelpMe_Click(object sender, EventArgs e)
     {
-      var chelpMeDialog = new CHelpMe();
-      chelpMeDialog.ShowDialog();
+      using (var chelpMeDialog = new CHelpMe())
+      {
+        chelpMeDialog.ShowDialog();
+      }
     }
 
     private void AddNEwAttachmenKeyword(object sender, EventArgs e)
