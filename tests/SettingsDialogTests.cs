@@ -97,6 +97,18 @@ namespace com.valsarix.office.outlook.CheckSend.Tests
       this.Find<TabControl>("tabCheckSendSettings").SelectedTab = this.Find<TabPage>(name);
     }
 
+    /// <summary>
+    /// Types each entry into the text box and clicks the add button after each.
+    /// </summary>
+    private void Add(String textBox, String addButton, params String[] entries)
+    {
+      foreach (var entry in entries)
+      {
+        this.Find<TextBox>(textBox).Text = entry;
+        this.Click(addButton);
+      }
+    }
+
     private String[] Items(String listBox)
     {
       var items = this.Find<ListBox>(listBox).Items;
@@ -213,19 +225,10 @@ namespace com.valsarix.office.outlook.CheckSend.Tests
     {
       this.Open(false);
       this.ShowTab("tabWarnIfNotLike");
-      var text = this.Find<TextBox>("txtBoxNewWarnAdress");
       // Two entries each: Mono lays these lists out 0 px high (it does not stretch their Absolute
       // row as Windows does), and selecting a list's last entry then scrolls past its end and throws.
-      foreach (var address in new[] { "example.org", "example.net", "  " })
-      {
-        text.Text = address;
-        this.Click("btnWarnIfNotLikeAdd");
-      }
-      foreach (var address in new[] { "boss@example.com", "hr@example.com", "" })
-      {
-        text.Text = address;
-        this.Click("btnWarnAddressListAdd");
-      }
+      this.Add("txtBoxNewWarnAdress", "btnWarnIfNotLikeAdd", "example.org", "example.net", "  ");
+      this.Add("txtBoxNewWarnAdress", "btnWarnAddressListAdd", "boss@example.com", "hr@example.com", "");
       Assert.That(this.Items("listBoxWarnIfNotLike"), Is.EqualTo(new[] { "example.org", "example.net" }));
       Assert.That(this.Items("listBoxWarnAddressList"), Is.EqualTo(new[] { "boss@example.com", "hr@example.com" }));
 
@@ -242,11 +245,7 @@ namespace com.valsarix.office.outlook.CheckSend.Tests
     {
       this.Open(false);
       this.ShowTab("tabWarnKeywords");
-      var text = this.Find<TextBox>("txtBoxWarnWordList");
-      text.Text = "secret";
-      this.Click("btnWarnWordsListAdd");
-      text.Text = "";
-      this.Click("btnWarnWordsListAdd");
+      this.Add("txtBoxWarnWordList", "btnWarnWordsListAdd", "secret", "");
       Assert.That(this.Items("listBoxWarnKeywords"), Is.EqualTo(new[] { "secret" }));
       this.Select("listBoxWarnKeywords", "secret");
       this.Click("btnWarnWordsListDelete");
@@ -258,13 +257,7 @@ namespace com.valsarix.office.outlook.CheckSend.Tests
     {
       this.Open(false);
       this.ShowTab("tabAttachmentWatcher");
-      var text = this.Find<TextBox>("txtNewAttachmentKeyword");
-      text.Text = "logo";
-      this.Click("btnWarnAttachmentsListAdd");
-      text.Text = "image";
-      this.Click("btnWarnAttachmentsListAdd");
-      text.Text = " ";
-      this.Click("btnWarnAttachmentsListAdd");
+      this.Add("txtNewAttachmentKeyword", "btnWarnAttachmentsListAdd", "logo", "image", " ");
       this.Select("listBoxWarnAttachments", "logo");
       this.Click("btnWarnAttachmentsListDelete");
       this.Find<NumericUpDown>("numericUpDown1").Value = 3;
@@ -369,8 +362,7 @@ namespace com.valsarix.office.outlook.CheckSend.Tests
       this.Open(false);
       this.Pay();
       this.ShowTab("tabWarnKeywords");
-      this.Find<TextBox>("txtBoxWarnWordList").Text = "draft";
-      this.Click("btnWarnWordsListAdd");
+      this.Add("txtBoxWarnWordList", "btnWarnWordsListAdd", "draft");
       this.ShowTab("tabMainConfigs");
 
       Assert.That(this.Answer(DialogResult.No, () => this.Click("btnResetSettings")), Is.Not.Null);
