@@ -91,7 +91,7 @@ namespace com.valsarix.office.outlook.CheckSend
       // Menu
       this.menuFile.Text = Common.GetResource(Settings.TXT_MENU_OPTIONS);
       this.menuLanguage.Text = Common.GetResource(Settings.TXT_MENU_LANGUAGE);
-      this.menuSettings.Text = Common.GetResource(Settings.TXT_MENU_ABOUT);
+      this.menuAbout.Text = Common.GetResource(Settings.TXT_MENU_ABOUT);
       // The language names come straight from Settings, not from the resources, so they read the
       // same in every UI language.
       this.menuGermanLanguage.Text = Settings.LANGUAGE_GERMAN;
@@ -698,7 +698,7 @@ namespace com.valsarix.office.outlook.CheckSend
     private System.Windows.Forms.PictureBox picEnabledExternalMails;
     private System.Windows.Forms.PictureBox picEnabledKeywords;
     private System.Windows.Forms.PictureBox picEnabledAttachment;
-    private System.Windows.Forms.ToolStripMenuItem menuSettings;
+    private System.Windows.Forms.ToolStripMenuItem menuAbout;
     private System.Windows.Forms.ToolStripMenuItem menuGermanLanguage;
     private System.Windows.Forms.ToolStripMenuItem menuEnglishLanguage;
     private System.Windows.Forms.ToolStripSeparator menuSeparatorReset;
@@ -813,7 +813,7 @@ namespace com.valsarix.office.outlook.CheckSend
       this.menuGermanLanguage = new System.Windows.Forms.ToolStripMenuItem();
       this.menuEnglishLanguage = new System.Windows.Forms.ToolStripMenuItem();
       this.menuSeparatorReset = new System.Windows.Forms.ToolStripSeparator();
-      this.menuSettings = new System.Windows.Forms.ToolStripMenuItem();
+      this.menuAbout = new System.Windows.Forms.ToolStripMenuItem();
       this.btnOK = new System.Windows.Forms.Button();
       this.btnCancel = new System.Windows.Forms.Button();
       this.tableLayoutPanel4 = new System.Windows.Forms.TableLayoutPanel();
@@ -1588,7 +1588,7 @@ namespace com.valsarix.office.outlook.CheckSend
       this.menuFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.menuLanguage,
             this.menuSeparatorReset,
-            this.menuSettings});
+            this.menuAbout});
       this.menuFile.Name = "menuFile";
       this.menuFile.Size = new System.Drawing.Size(53, 24);
       this.menuFile.Text = "File";
@@ -1621,12 +1621,12 @@ namespace com.valsarix.office.outlook.CheckSend
       this.menuSeparatorReset.Name = "menuSeparatorReset";
       this.menuSeparatorReset.Size = new System.Drawing.Size(140, 6);
       // 
-      // menuSettings
+      // menuAbout
       // 
-      this.menuSettings.Name = "menuSettings";
-      this.menuSettings.Size = new System.Drawing.Size(143, 24);
-      this.menuSettings.Text = "About CheckSend";
-      this.menuSettings.Click += new System.EventHandler(this.CHelpMe_Click);
+      this.menuAbout.Name = "menuAbout";
+      this.menuAbout.Size = new System.Drawing.Size(143, 24);
+      this.menuAbout.Text = "About CheckSend";
+      this.menuAbout.Click += new System.EventHandler(this.CHelpMe_Click);
       // 
       // btnOK
       // 

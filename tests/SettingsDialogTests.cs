@@ -379,7 +379,7 @@ namespace com.valsarix.office.outlook.CheckSend.Tests
     public void AboutOpensTheAboutDialog()
     {
       this.Open(false);
-      Assert.That(this.Answer(DialogResult.OK, () => this.Menu("menuSettings").PerformClick()), Is.EqualTo(typeof(CHelpMe)));
+      Assert.That(this.Answer(DialogResult.OK, () => this.Menu("menuAbout").PerformClick()), Is.EqualTo(typeof(CHelpMe)));
     }
   }
 }
