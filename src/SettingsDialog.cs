@@ -142,7 +142,7 @@ namespace com.valsarix.office.outlook.CheckSend
 
 
       this.lblWarnAttachmentsListDescription.Text = Common.GetResource(Settings.TXT_WARN_ATTACHMENTS_LIST_DESCRIPTION);
-      this.lblWarnAttachmentListDescription.Text = Common.GetResource(Settings.TXT_WARN_ATTACHMENTS_IGNORE_DESCRIPTION);
+      this.lblWarnAttachmentsIgnoreDescription.Text = Common.GetResource(Settings.TXT_WARN_ATTACHMENTS_IGNORE_DESCRIPTION);
       this.lblWarnAttachmentsCounter.Text = Common.GetResource(Settings.TXT_WARN_ATTACHMENTS_COUNTER_DESCRIPTION);
       this.btnWarnAttachmentsListAdd.Text = Common.GetResource(Settings.TXT_BTN_ADD_ATTACHMENT_KEYWORD);
       this.btnWarnAttachmentsListDelete.Text = Common.GetResource(Settings.TXT_BTN_DELETE);
@@ -686,7 +686,7 @@ namespace com.valsarix.office.outlook.CheckSend
     private System.Windows.Forms.RadioButton radAtachmentDisabled;
     private System.Windows.Forms.NumericUpDown numericUpDown1;
     private System.Windows.Forms.Label lblWarnAttachmentsCounter;
-    private System.Windows.Forms.Label lblWarnAttachmentListDescription;
+    private System.Windows.Forms.Label lblWarnAttachmentsIgnoreDescription;
     private System.Windows.Forms.Label lblWarnAttachmentsListDescription;
     private System.Windows.Forms.TextBox txtNewAttachmentKeyword;
     private System.Windows.Forms.Button btnWarnAttachmentsListAdd;
@@ -781,7 +781,7 @@ namespace com.valsarix.office.outlook.CheckSend
       this.btnWarnAttachmentsListDelete = new System.Windows.Forms.Button();
       this.panel5 = new System.Windows.Forms.Panel();
       this.flowLayoutPanel8 = new System.Windows.Forms.FlowLayoutPanel();
-      this.lblWarnAttachmentListDescription = new System.Windows.Forms.Label();
+      this.lblWarnAttachmentsIgnoreDescription = new System.Windows.Forms.Label();
       this.numericUpDown1 = new System.Windows.Forms.NumericUpDown();
       this.lblWarnAttachmentsCounter = new System.Windows.Forms.Label();
       this.tabWarnIfNotLike = new System.Windows.Forms.TabPage();
@@ -1270,7 +1270,7 @@ namespace com.valsarix.office.outlook.CheckSend
       // 
       this.flowLayoutPanel8.AutoSize = true;
       this.flowLayoutPanel8.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-      this.flowLayoutPanel8.Controls.Add(this.lblWarnAttachmentListDescription);
+      this.flowLayoutPanel8.Controls.Add(this.lblWarnAttachmentsIgnoreDescription);
       this.flowLayoutPanel8.Controls.Add(this.numericUpDown1);
       this.flowLayoutPanel8.Controls.Add(this.lblWarnAttachmentsCounter);
       this.flowLayoutPanel8.Location = new System.Drawing.Point(3, 8);
@@ -1278,15 +1278,15 @@ namespace com.valsarix.office.outlook.CheckSend
       this.flowLayoutPanel8.Size = new System.Drawing.Size(308, 28);
       this.flowLayoutPanel8.TabIndex = 18;
       // 
-      // lblWarnAttachmentListDescription
+      // lblWarnAttachmentsIgnoreDescription
       // 
-      this.lblWarnAttachmentListDescription.AutoSize = true;
-      this.lblWarnAttachmentListDescription.Location = new System.Drawing.Point(3, 3);
-      this.lblWarnAttachmentListDescription.Margin = new System.Windows.Forms.Padding(3);
-      this.lblWarnAttachmentListDescription.Name = "lblWarnAttachmentListDescription";
-      this.lblWarnAttachmentListDescription.Size = new System.Drawing.Size(146, 17);
-      this.lblWarnAttachmentListDescription.TabIndex = 14;
-      this.lblWarnAttachmentListDescription.Text = "xxxxxxxxxxxxxxxxx:";
+      this.lblWarnAttachmentsIgnoreDescription.AutoSize = true;
+      this.lblWarnAttachmentsIgnoreDescription.Location = new System.Drawing.Point(3, 3);
+      this.lblWarnAttachmentsIgnoreDescription.Margin = new System.Windows.Forms.Padding(3);
+      this.lblWarnAttachmentsIgnoreDescription.Name = "lblWarnAttachmentsIgnoreDescription";
+      this.lblWarnAttachmentsIgnoreDescription.Size = new System.Drawing.Size(146, 17);
+      this.lblWarnAttachmentsIgnoreDescription.TabIndex = 14;
+      this.lblWarnAttachmentsIgnoreDescription.Text = "xxxxxxxxxxxxxxxxx:";
       // 
       // numericUpDown1
       // 
