@@ -701,7 +701,7 @@ namespace com.valsarix.office.outlook.CheckSend
     private System.Windows.Forms.ToolStripMenuItem menuAbout;
     private System.Windows.Forms.ToolStripMenuItem menuGermanLanguage;
     private System.Windows.Forms.ToolStripMenuItem menuEnglishLanguage;
-    private System.Windows.Forms.ToolStripSeparator menuSeparatorReset;
+    private System.Windows.Forms.ToolStripSeparator menuSeparatorAbout;
     private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
     private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
     private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel2;
@@ -812,7 +812,7 @@ namespace com.valsarix.office.outlook.CheckSend
       this.menuLanguage = new System.Windows.Forms.ToolStripMenuItem();
       this.menuGermanLanguage = new System.Windows.Forms.ToolStripMenuItem();
       this.menuEnglishLanguage = new System.Windows.Forms.ToolStripMenuItem();
-      this.menuSeparatorReset = new System.Windows.Forms.ToolStripSeparator();
+      this.menuSeparatorAbout = new System.Windows.Forms.ToolStripSeparator();
       this.menuAbout = new System.Windows.Forms.ToolStripMenuItem();
       this.btnOK = new System.Windows.Forms.Button();
       this.btnCancel = new System.Windows.Forms.Button();
@@ -1587,7 +1587,7 @@ namespace com.valsarix.office.outlook.CheckSend
       // 
       this.menuFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.menuLanguage,
-            this.menuSeparatorReset,
+            this.menuSeparatorAbout,
             this.menuAbout});
       this.menuFile.Name = "menuFile";
       this.menuFile.Size = new System.Drawing.Size(53, 24);
@@ -1616,10 +1616,10 @@ namespace com.valsarix.office.outlook.CheckSend
       this.menuEnglishLanguage.Text = "English";
       this.menuEnglishLanguage.Click += new System.EventHandler(this.SetEnglish_Click);
       // 
-      // menuSeparatorReset
+      // menuSeparatorAbout
       // 
-      this.menuSeparatorReset.Name = "menuSeparatorReset";
-      this.menuSeparatorReset.Size = new System.Drawing.Size(140, 6);
+      this.menuSeparatorAbout.Name = "menuSeparatorAbout";
+      this.menuSeparatorAbout.Size = new System.Drawing.Size(140, 6);
       // 
       // menuAbout
       // 
