@@ -13,7 +13,7 @@ namespace com.valsarix.office.outlook.CheckSend.Tests
   using Resources = global::CheckSend.Properties.Resources;
 
   /// <summary>
-  /// The jobs of the settings dialog, run through the dialog as the example opens it, with the
+  /// What the settings dialog does, run through the dialog as the example opens it, with the
   /// user's application data in a temporary folder.
   /// </summary>
   [TestFixture, Apartment(ApartmentState.STA)]
@@ -167,7 +167,7 @@ namespace com.valsarix.office.outlook.CheckSend.Tests
       Assert.That(this.Find<RadioButton>("radAttachmentEnabled").Checked, Is.True);
       Assert.That(this.Items("listBoxWarnAddressList"), Is.Empty);
       Assert.That(this.Find<NumericUpDown>("numericUpDown1").Value, Is.EqualTo(0m));
-      Assert.That((this.Menu("menuGermanLanguage")).Checked, Is.True);
+      Assert.That(this.Menu("menuGermanLanguage").Checked, Is.True);
       Assert.That(this.Find<Button>("btnCancel").Text, Is.EqualTo("Abbrechen"));
       Assert.That(this.Find<Label>("lblState").Text, Is.EqualTo("Testversion"));
     }
@@ -189,7 +189,7 @@ namespace com.valsarix.office.outlook.CheckSend.Tests
       Assert.That(this.Find<NumericUpDown>("numericUpDown1").Value, Is.EqualTo(7m));
       Assert.That(this.Find<RadioButton>("radWarnKeywordsDisabled").Checked, Is.True);
       Assert.That(this.Find<RadioButton>("radWarnExternalMailsEnabled").Checked, Is.True);
-      Assert.That((this.Menu("menuEnglishLanguage")).Checked, Is.True);
+      Assert.That(this.Menu("menuEnglishLanguage").Checked, Is.True);
       Assert.That(this.Find<Button>("btnCancel").Text, Is.EqualTo("Cancel"));
     }
 
@@ -274,14 +274,14 @@ namespace com.valsarix.office.outlook.CheckSend.Tests
       this.Menu("menuEnglishLanguage").PerformClick();
       Assert.That(this.Find<Button>("btnCancel").Text, Is.EqualTo("Cancel"));
       Assert.That(this.Find<TabPage>("tabWarnKeywords").Text, Is.EqualTo("Check - Keywords"));
-      Assert.That((this.Menu("menuEnglishLanguage")).Checked, Is.True);
-      Assert.That((this.Menu("menuGermanLanguage")).Checked, Is.False);
+      Assert.That(this.Menu("menuEnglishLanguage").Checked, Is.True);
+      Assert.That(this.Menu("menuGermanLanguage").Checked, Is.False);
       this.AssertShows("pcHelpMe", Resources.logo_help_me_en);
       this.Click("btnOK");
 
       this.Open(false);
       Assert.That(this.Find<Button>("btnCancel").Text, Is.EqualTo("Cancel"));
-      Assert.That((this.Menu("menuEnglishLanguage")).Checked, Is.True);
+      Assert.That(this.Menu("menuEnglishLanguage").Checked, Is.True);
 
       this.Menu("menuGermanLanguage").PerformClick();
       Assert.That(this.Find<Button>("btnCancel").Text, Is.EqualTo("Abbrechen"));
